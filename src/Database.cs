@@ -338,6 +338,7 @@ namespace SqlDatabase
                         this.dependencyDetails[this.dependencyDetails.Length - 1] = nd;
                         cda = nd.adapter;
                         da.SelectCommand.CommandText = NotificationDetails.CreateCommandText(table, this.dependencyDetails[index].startID, splitID);
+                        this.dependencyDetails[index].endID = splitID;
                         if (this.log != null) {
                             this.log.Activity("DDB.OnChange - Additional SqlDependency created for table '" + table.TableName + "'. Split at row ID '" + splitID + "' (" + this.dependencyDetails[index].startID + " - " + Utilities.Ddb.GetIntValue(table.Rows[table.Rows.Count - 1], "ID") + ").");
                         }
@@ -508,9 +509,6 @@ namespace SqlDatabase
                         // the cache.
                         da.Fill(t);
                         da.SelectCommand.Connection.Close();
-                        // This accepts the whole table, not just this range, so any unsaved local
-                        // edits in the table are marked as saved.
-                        t.AcceptChanges();
                         refreshed = true;
                         if (this.log != null) {
                             this.log.Activity("SqlDependency for table '" + t.TableName + "' (" + this.dependencyDetails[i].startID + " to " + (this.dependencyDetails[i].endID == NotificationDetails.MAX_ID ? "END" : this.dependencyDetails[i].endID + "") + ") has been recreated.");
@@ -807,7 +805,7 @@ namespace SqlDatabase
         }
         /// <summary>
         /// Clears cached data and connection strings but leaves the dependency array and server
-        /// subscriptions in place. Close stops the listener. The Users adapter is not reset here.
+        /// subscriptions in place. Close stops the listener.
         /// </summary>
         public void Unload() {            
             this.databaseDataSet.Clear();
@@ -853,6 +851,7 @@ namespace SqlDatabase
             AttentionQueItemsTableAdapter.Connection.ConnectionString = "";
             AttentionQueDataTableAdapter.Connection.ConnectionString = "";
             AutomatedSaleEmailsTableAdapter.Connection.ConnectionString = "";
+            UsersTableAdapter.Connection.ConnectionString = "";
             ConfigurationTableAdapter.Connection.ConnectionString = "";
             CardAddressesTableAdapter.Connection.ConnectionString = "";
             ServiceOrdersTableAdapter.Connection.ConnectionString = "";
@@ -1050,9 +1049,8 @@ namespace SqlDatabase
                         if (this.log != null) {
                             this.log.Activity("Row '" + errorRow["ID"] + "' from table '" + table.TableName + "' update will be retried...");
                         }
-                        // The retry passes updateRow.Table, which is the temporary one-row table
-                        // just read from the server, not the live table.
-                        return UpdateTable(updateRow.Table, user_id);
+                        // The retry saves the table that was asked to be saved, now holding the merged row.
+                        return UpdateTable(table, user_id);
                     }
                     else {
                         if (e.Row.RowState == DataRowState.Added) {
@@ -1558,10 +1556,14 @@ namespace SqlDatabase
             return address;
         }
         /// <summary>
-        /// addressRow is not used. The card's own address is always formatted.
+        /// Formats the card's name with the contact and address of addressRow, one of the card's
+        /// CardAddresses, as GetSaleCardAddress does for a sale's CardAddress.
         /// </summary>
         public string GetCardAddress(DataRow card, DataRow addressRow) {
-            return GetCardAddress(card, Environment.NewLine, true);
+            if (addressRow == null) return GetCardAddress(card, Environment.NewLine, true);
+            DataRow address = Utilities.Ddb.CopyDatarow(card, card.Table);
+            foreach (string column in new string[] { "Contact", "Address", "City", "PostCode", "Country" }) address[column] = addressRow[column];
+            return GetCardAddress(address, Environment.NewLine, true);
         }
 
         public int GetSaleCount(databaseDataSet.CardsRow card) {

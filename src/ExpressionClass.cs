@@ -976,7 +976,7 @@ namespace SqlDatabase
                             if (searches[z] != null)
                             {
                                 exp += " OR (Phone LIKE '*" + searches[z] + "*')";
-                                exp += " OR (Fax LIKE '" + part + "')";
+                                exp += " OR (Fax LIKE '*" + searches[z] + "*')";
                             }
                         }
 

@@ -99,15 +99,15 @@ namespace SqlDatabase
         }
 
         /// <summary>
-        /// This is the percentage of GetSalePartSubtotal, which has already had the discount taken
-        /// off. For price 10.00, quantity 3 and 15 %: subtotal 25.5, result 3.825.
+        /// The amount the discount takes off the line: the percentage of price × quantity. For
+        /// price 10.00, quantity 3 and 15 %: 4.5 (30.00 less the 25.5 subtotal).
         /// </summary>
         public decimal GetSalePartDiscountAmount(System.Data.DataRow salePart)
         {
-            decimal subtotal = GetSalePartSubtotal(salePart);
+            decimal lineTotal = Utilities.Ddb.GetDecimalValue(salePart, "Price") * Utilities.Ddb.GetIntValue(salePart, "Quantity");
             decimal discountedPercentage = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
 
-            return (decimal)((double)subtotal * ((double)discountedPercentage / 100d));
+            return (decimal)((double)lineTotal * ((double)discountedPercentage / 100d));
         }
 
         /// <summary>
