@@ -1,0 +1,141 @@
+// Stand-in for Microsoft SQL Server written for this project's tests: a small replacement, not the
+// real server. This file keeps the Service Broker queues and query-notification subscriptions that
+// SqlDependency uses, in memory only (they do not survive a restart of the stand-in).
+using System.Diagnostics;
+using System.Security;
+
+namespace SqlServerStandIn;
+
+sealed class NotifyRequest
+{
+    public string Id, Options;
+    public int Timeout;
+}
+
+sealed class BrokerMessage
+{
+    public string Type, Body;
+    public Guid Handle;
+}
+
+static class Broker
+{
+    const string QnType = "http://schemas.microsoft.com/SQL/Notifications/QueryNotification";
+
+    sealed class Subscription
+    {
+        public string Id, Db, QueueDb, Queue;
+        public HashSet<string> Tables;
+    }
+
+    static readonly object Gate = new object();
+    static readonly Dictionary<string, Queue<BrokerMessage>> Queues = new Dictionary<string, Queue<BrokerMessage>>();
+    static readonly Dictionary<string, string> Services = new Dictionary<string, string>(); // db\0service -> queue
+    static readonly List<Subscription> Subs = new List<Subscription>();
+    static int nextMessageId;
+
+    static string Key(string db, string name) => (db + "\0" + name).ToLowerInvariant();
+
+    public static void CreateQueue(string db, string name)
+    {
+        lock (Gate) if (!Queues.ContainsKey(Key(db, name))) Queues[Key(db, name)] = new Queue<BrokerMessage>();
+    }
+
+    public static void CreateService(string db, string service, string queue)
+    {
+        lock (Gate) Services[Key(db, service)] = queue;
+    }
+
+    public static void DropQueue(string db, string name)
+    {
+        lock (Gate) { Queues.Remove(Key(db, name)); Monitor.PulseAll(Gate); }
+    }
+
+    public static bool QueueExists(string db, string name)
+    {
+        lock (Gate) return Queues.ContainsKey(Key(db, name));
+    }
+
+    public static void DropDatabase(string db)
+    {
+        lock (Gate)
+        {
+            string prefix = (db + "\0").ToLowerInvariant();
+            foreach (var k in Queues.Keys.Where(k => k.StartsWith(prefix)).ToList()) Queues.Remove(k);
+            foreach (var k in Services.Keys.Where(k => k.StartsWith(prefix)).ToList()) Services.Remove(k);
+            Subs.RemoveAll(s => string.Equals(s.Db, db, StringComparison.OrdinalIgnoreCase));
+            Monitor.PulseAll(Gate);
+        }
+    }
+
+    // A command carrying a query-notification header subscribes to the tables its statement reads.
+    // Options look like 'Service="<name>";Local Database="<db>"'; a queue that does not exist is ignored.
+    public static void Subscribe(string db, NotifyRequest req, IEnumerable<string> tables)
+    {
+        string service = null, queueDb = db;
+        foreach (var part in (req.Options ?? "").Split(';'))
+        {
+            int eq = part.IndexOf('=');
+            if (eq < 0) continue;
+            string k = part.Substring(0, eq).Trim().ToLowerInvariant(), v = part.Substring(eq + 1).Trim().Trim('"', '\'');
+            if (k == "service") service = v;
+            else if (k == "local database") queueDb = v;
+        }
+        if (service == null) return;
+        lock (Gate)
+        {
+            string queue = Services.TryGetValue(Key(queueDb, service), out var q) ? q : service;
+            if (!Queues.ContainsKey(Key(queueDb, queue))) return;
+            Subs.Add(new Subscription
+            {
+                Id = req.Id, Db = db, QueueDb = queueDb, Queue = queue,
+                Tables = new HashSet<string>(tables, StringComparer.OrdinalIgnoreCase)
+            });
+        }
+    }
+
+    // An INSERT/UPDATE/DELETE (info) changed a table: every subscription on it fires once.
+    public static void TableChanged(string db, string table, string info)
+    {
+        lock (Gate)
+        {
+            var hit = Subs.Where(s => string.Equals(s.Db, db, StringComparison.OrdinalIgnoreCase) && s.Tables.Contains(table)).ToList();
+            if (hit.Count == 0) return;
+            foreach (var s in hit)
+            {
+                Subs.Remove(s);
+                if (!Queues.TryGetValue(Key(s.QueueDb, s.Queue), out var queue)) continue;
+                int id = ++nextMessageId;
+                queue.Enqueue(new BrokerMessage
+                {
+                    Type = QnType,
+                    Handle = Guid.NewGuid(),
+                    Body = "<qn:QueryNotification xmlns:qn=\"" + QnType + "\" id=\"" + id + "\" type=\"change\" source=\"data\" info=\"" + info +
+                           "\" database_id=\"" + Databases.IdOf(db) + "\" sid=\"0x01\"><qn:Message>" + SecurityElement.Escape(s.Id) +
+                           "</qn:Message></qn:QueryNotification>"
+                });
+            }
+            Monitor.PulseAll(Gate);
+        }
+    }
+
+    // WAITFOR(RECEIVE TOP (1) ...), TIMEOUT ms: a message, or null after the timeout (negative = no limit).
+    // checkAttention throws when the client cancels (attention packet) or goes away.
+    public static BrokerMessage Receive(string db, string queue, int timeoutMs, Action checkAttention)
+    {
+        var sw = Stopwatch.StartNew();
+        while (true)
+        {
+            lock (Gate)
+            {
+                if (!Queues.TryGetValue(Key(db, queue), out var q)) return null;
+                if (q.Count > 0) return q.Dequeue();
+                long left = timeoutMs < 0 ? 50 : timeoutMs - sw.ElapsedMilliseconds;
+                if (left <= 0) return null;
+                Monitor.Wait(Gate, (int)Math.Min(left, 50));
+                if (q.Count > 0) return q.Dequeue();
+            }
+            checkAttention();
+        }
+    }
+}
