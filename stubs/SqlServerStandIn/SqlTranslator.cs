@@ -129,7 +129,7 @@ static class SqlEngine
 
     static readonly HashSet<string> BodyStart = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
     { "BEGIN", "CREATE", "INSERT", "UPDATE", "DELETE", "DROP", "ALTER", "SELECT", "EXEC", "EXECUTE", "PRINT", "SET", "RETURN",
-      "GRANT", "USE", "WAITFOR", "TRUNCATE", "RAISERROR", "THROW", "DECLARE" };
+      "GRANT", "USE", "WAITFOR" };
 
     // IF <condition> <statement or BEGIN ... END> [ELSE <statement>]
     static void If(Ctx c, string rest)
@@ -199,12 +199,6 @@ static class SqlEngine
     {
         string sql = Translate(c, t);
         string kw = FirstWord(sql).ToUpperInvariant();
-        bool truncate = kw == "TRUNCATE";
-        if (truncate)
-        {
-            sql = Regex.Replace(sql, @"^\s*TRUNCATE\s+TABLE\s+", "DELETE FROM ", IC);
-            kw = "DELETE";
-        }
         if (kw == "CREATE" && Regex.IsMatch(sql, @"^\s*CREATE\s+TABLE\b", IC)) sql = FixCreateTable(sql);
         if (kw == "SELECT" || kw == "WITH" || kw == "VALUES" || kw == "PRAGMA") { c.Results.Add(Query(c, sql, true)); return; }
 
@@ -218,7 +212,7 @@ static class SqlEngine
                                     : kw == "UPDATE" ? @"^\s*UPDATE\s+(?<t>" + QNamePat + ")"
                                     : @"^\s*DELETE\s+(?:FROM\s+)?(?<t>" + QNamePat + ")", IC);
             if (tm.Success) table = LastPart(tm.Groups["t"].Value);
-            info = truncate ? "truncate" : kw.ToLowerInvariant();
+            info = kw.ToLowerInvariant();
         }
         else if ((kw == "DROP" || kw == "ALTER") && Regex.Match(sql, @"^\s*(DROP|ALTER)\s+TABLE\s+(?:IF\s+EXISTS\s+)?(?<t>" + QNamePat + ")", IC) is var dm && dm.Success)
         {
@@ -435,8 +429,6 @@ static class SqlEngine
             if (type != "" && type != "U" && type != "V") return "NULL";
             return "(SELECT 1 FROM sqlite_master WHERE type IN ('table','view') AND lower(name) = lower('" + n.Replace("'", "''") + "'))";
         }, IC);
-        sql = Regex.Replace(sql, @"\bCOL_LENGTH\s*\(\s*N?'(?<t>[^']*)'\s*,\s*N?'(?<c>[^']*)'\s*\)", m =>
-            "(SELECT 1 FROM pragma_table_info('" + LastPart(m.Groups["t"].Value).Replace("'", "''") + "') WHERE lower(name) = lower('" + m.Groups["c"].Value.Replace("'", "''") + "'))", IC);
         sql = Regex.Replace(sql, @"\bDB_ID\s*\(\s*(?:N?'(?<n>[^']*)')?\s*\)", m =>
         {
             var e = Databases.Get(m.Groups["n"].Success ? m.Groups["n"].Value : c.S.CurrentDb);
@@ -460,21 +452,8 @@ static class SqlEngine
             x = Regex.Replace(x, @"(?<![\w@#$])dbo\s*\.\s*", "", IC);
             x = Regex.Replace(x, @"(?<![\w@#$])N$", "");
             x = Regex.Replace(x, @"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", "@__identity", IC);
-            x = Regex.Replace(x, @"\bISNULL\s*\(", "IFNULL(", IC);
-            x = Regex.Replace(x, @"\bLEN\s*\(", "LENGTH(", IC);
-            x = Regex.Replace(x, @"\bGETDATE\s*\(\s*\)", "strftime('%Y-%m-%d %H:%M:%f','now','localtime')", IC);
-            x = Regex.Replace(x, @"\bDB_NAME\s*\(\s*\)", "'" + c.S.CurrentDb.Replace("'", "''") + "'", IC);
-            x = Regex.Replace(x, @"@@VERSION\b", "'Microsoft SQL Server stand-in 13.0'", IC);
-            x = Regex.Replace(x, @"\bWITH\s*\(\s*NOLOCK\s*\)", "", IC);
             x = Regex.Replace(x, @"\b(decimal|numeric)\s*\(\s*(\d+)\s*(?:,\s*(\d+)\s*)?\)", m => "decimal_" + m.Groups[2].Value + "_" + (m.Groups[3].Success ? m.Groups[3].Value : "0"), IC);
-            x = Regex.Replace(x, @"\bsmallmoney\b", "decimal_10_4", IC);
-            x = Regex.Replace(x, @"\bmoney\b", "decimal_19_4", IC);
             x = Regex.Replace(x, @"\(\s*max\s*\)", "", IC);
-            x = Regex.Replace(x, @"\b(NON)?CLUSTERED\b", "", IC);
-            x = Regex.Replace(x, @"\bCOLLATE\s+\w+", "", IC);
-            x = Regex.Replace(x, @"\bsys\s*\.\s*tables\b", "(SELECT name, rowid AS object_id FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%')", IC);
-            x = Regex.Replace(x, @"\bINFORMATION_SCHEMA\s*\.\s*TABLES\b", "(SELECT name AS TABLE_NAME, 'dbo' AS TABLE_SCHEMA, 'BASE TABLE' AS TABLE_TYPE FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%')", IC);
-            x = Regex.Replace(x, @"\bINFORMATION_SCHEMA\s*\.\s*COLUMNS\b", "(SELECT m.name AS TABLE_NAME, 'dbo' AS TABLE_SCHEMA, p.name AS COLUMN_NAME, p.type AS DATA_TYPE, p.cid + 1 AS ORDINAL_POSITION FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table' AND m.name NOT LIKE 'sqlite%')", IC);
             if (Regex.IsMatch(x, @"\bsys\s*\.\s*databases\b", IC))
             {
                 x = Regex.Replace(x, @"\bsys\s*\.\s*databases\b", "temp.sys_databases", IC);

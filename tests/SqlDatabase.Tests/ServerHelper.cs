@@ -52,24 +52,23 @@ namespace SqlDatabase.Tests
         /// <summary>Runs SQL as another client; returns the rows affected.</summary>
         public int Execute(string sql, params object[] parameters)
         {
-            using (SqlConnection conn = new SqlConnection(ConnectionString))
-            {
-                conn.Open();
-                SqlCommand command = new SqlCommand(sql, conn);
-                for (int i = 0; i < parameters.Length; i++) command.Parameters.AddWithValue("@p" + i, parameters[i]);
-                return command.ExecuteNonQuery();
-            }
+            return (int)Run(sql, parameters, command => command.ExecuteNonQuery());
         }
 
         /// <summary>Reads one value as another client.</summary>
         public object Scalar(string sql, params object[] parameters)
+        {
+            return Run(sql, parameters, command => command.ExecuteScalar());
+        }
+
+        private object Run(string sql, object[] parameters, Func<SqlCommand, object> execute)
         {
             using (SqlConnection conn = new SqlConnection(ConnectionString))
             {
                 conn.Open();
                 SqlCommand command = new SqlCommand(sql, conn);
                 for (int i = 0; i < parameters.Length; i++) command.Parameters.AddWithValue("@p" + i, parameters[i]);
-                return command.ExecuteScalar();
+                return execute(command);
             }
         }
 
