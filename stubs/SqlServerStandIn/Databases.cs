@@ -18,6 +18,35 @@ sealed class DbEntry
     public int Id;
     public bool Dropped;
     SqliteConnection conn;
+    bool? brokerEnabled;
+
+    // ALTER DATABASE ... SET ENABLE_BROKER / DISABLE_BROKER, kept in the file's user_version so that
+    // it survives a restart.
+    public bool BrokerEnabled
+    {
+        get
+        {
+            if (brokerEnabled == null)
+            {
+                using var file = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Path, Pooling = false }.ToString());
+                file.Open();
+                using var cmd = file.CreateCommand();
+                cmd.CommandText = "PRAGMA user_version";
+                brokerEnabled = Convert.ToInt64(cmd.ExecuteScalar()) == 1;
+            }
+            return brokerEnabled.Value;
+        }
+        set
+        {
+            lock (this)
+            {
+                using var cmd = Open().CreateCommand();
+                cmd.CommandText = "PRAGMA user_version = " + (value ? 1 : 0);
+                cmd.ExecuteNonQuery();
+                brokerEnabled = value;
+            }
+        }
+    }
 
     public SqliteConnection Open()
     {

@@ -91,7 +91,8 @@ static class SqlEngine
         else if ((m = Regex.Match(t, @"^ALTER\s+DATABASE\s+(?<n>" + NamePat + ")", IC)).Success)
         {
             string n = Unquote(m.Groups["n"].Value);
-            if (!n.Equals("CURRENT", StringComparison.OrdinalIgnoreCase) && Databases.Get(n) == null) throw NoDb(n);
+            var e = Databases.Get(n.Equals("CURRENT", StringComparison.OrdinalIgnoreCase) ? db : n) ?? throw NoDb(n);
+            if ((m = Regex.Match(t, @"\bSET\s+(?<b>ENABLE|DISABLE)_BROKER\b", IC)).Success) e.BrokerEnabled = m.Groups["b"].Value.Equals("ENABLE", StringComparison.OrdinalIgnoreCase);
             c.Results.Add(new StmtResult());
         }
         else if (Regex.IsMatch(t, @"^IF\b", IC)) If(c, t.Substring(2));
@@ -313,7 +314,7 @@ static class SqlEngine
             using var t = conn.CreateCommand();
             var sb = new StringBuilder("CREATE TEMP TABLE IF NOT EXISTS sys_databases(name nvarchar, database_id int, is_broker_enabled bit, state int, state_desc nvarchar);DELETE FROM temp.sys_databases;");
             foreach (var e in Databases.All())
-                sb.Append($"INSERT INTO temp.sys_databases VALUES('{e.Name.Replace("'", "''")}',{e.Id},1,0,'ONLINE');");
+                sb.Append($"INSERT INTO temp.sys_databases VALUES('{e.Name.Replace("'", "''")}',{e.Id},{(e.BrokerEnabled ? 1 : 0)},0,'ONLINE');");
             t.CommandText = sb.ToString();
             t.ExecuteNonQuery();
         }

@@ -50,10 +50,15 @@ namespace SqlDatabase.Tests
             using (LoadedDatabase d = new LoadedDatabase(server))
             {
                 d.Execute("DROP TABLE [dbo].[Stock]");
+                d.Execute("ALTER DATABASE [" + d.Name + "] SET DISABLE_BROKER");
                 Assert.Throws<SqlException>(() => d.Scalar("SELECT COUNT (*) FROM Stock"));
+                Assert.False(d.NewDatabase().Load(d.ConnectionString));
+                Assert.Contains("#DDB.LOAD.010", d.Log.ErrorLog);
                 Assert.True(Database.Repair(d.Log, "127.0.0.1", server.Port, StandInServer.Instance, d.Name, "sa", "standin"), d.Log.ErrorLog);
                 d.Execute("INSERT INTO Stock (PartNumber, Count) VALUES (@p0, @p1)", "P1", 3);
                 Assert.Equal(1, d.Scalar("SELECT COUNT (*) FROM Stock"));
+                // The broker is enabled again, so the database loads.
+                d.Load();
             }
         }
 
