@@ -46,6 +46,16 @@ static class Broker
         lock (Gate) Services[Key(db, service)] = queue;
     }
 
+    public static bool ServiceExists(string db, string service)
+    {
+        lock (Gate) return Services.ContainsKey(Key(db, service));
+    }
+
+    public static void DropService(string db, string service)
+    {
+        lock (Gate) Services.Remove(Key(db, service));
+    }
+
     public static void DropQueue(string db, string name)
     {
         lock (Gate) { Queues.Remove(Key(db, name)); Monitor.PulseAll(Gate); }

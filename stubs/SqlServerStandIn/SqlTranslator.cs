@@ -109,13 +109,15 @@ static class SqlEngine
         }
         else if ((m = Regex.Match(t, @"^CREATE\s+SERVICE\s+(?<s>" + QNamePat + @")\s+ON\s+QUEUE\s+(?<q>" + QNamePat + ")", IC)).Success)
         { Broker.CreateService(db, LastPart(m.Groups["s"].Value), LastPart(m.Groups["q"].Value)); c.Results.Add(new StmtResult()); }
+        else if ((m = Regex.Match(t, @"^DROP\s+SERVICE\s+(?<n>" + QNamePat + ")", IC)).Success)
+        { Broker.DropService(db, LastPart(m.Groups["n"].Value)); c.Results.Add(new StmtResult()); }
         else if ((m = Regex.Match(t, @"^DROP\s+QUEUE\s+(?<n>" + QNamePat + ")", IC)).Success)
         { Broker.DropQueue(db, LastPart(m.Groups["n"].Value)); c.Results.Add(new StmtResult()); }
         else if ((m = Regex.Match(t, @"^BEGIN\s+DIALOG\s+(?:CONVERSATION\s+)?(?<v>@\w+)", IC)).Success)
         { c.Outputs[m.Groups["v"].Value] = Guid.NewGuid(); c.Results.Add(new StmtResult()); }
         else if (Regex.IsMatch(t, @"^WAITFOR\s*\(\s*RECEIVE\b", IC)) Receive(c, t);
         else if (Regex.IsMatch(t, @"^(BEGIN\s+(TRAN|TRANSACTION|DISTRIBUTED)\b|COMMIT\b|ROLLBACK\b|SAVE\s+TRAN|SET\s|PRINT\b|GRANT\b|DENY\b|" +
-                                  @"BEGIN\s+CONVERSATION\b|END\s+CONVERSATION\b|CREATE\s+(SERVICE|PROC|PROCEDURE)\b|DROP\s+(SERVICE|PROC|PROCEDURE)\b|DECLARE\b)", IC))
+                                  @"BEGIN\s+CONVERSATION\b|END\s+CONVERSATION\b|CREATE\s+(SERVICE|PROC|PROCEDURE)\b|DROP\s+(PROC|PROCEDURE)\b|DECLARE\b)", IC))
             c.Results.Add(new StmtResult());
         else if (Regex.IsMatch(t, @"^BEGIN\b", IC))
         {
@@ -160,7 +162,9 @@ static class SqlEngine
 
     static bool EvalCondition(Ctx c, string cond)
     {
-        cond = Regex.Replace(cond, @"\(\s*SELECT\s+COUNT\s*\(\s*\*\s*\)\s+FROM\s+sys\.(services|database_principals|service_queues)\b[^()]*\)", "0", IC);
+        cond = Regex.Replace(cond, @"\(\s*SELECT\s+COUNT\s*\(\s*\*\s*\)\s+FROM\s+sys\.services\s+WHERE\s+name\s*=\s*N?'(?<n>[^']*)'\s*\)", m => Broker.ServiceExists(c.S.CurrentDb, m.Groups["n"].Value) ? "1" : "0", IC);
+        // The stand-in has no database roles.
+        cond = Regex.Replace(cond, @"\(\s*SELECT\s+COUNT\s*\(\s*\*\s*\)\s+FROM\s+sys\.database_principals\b[^()]*\)", "0", IC);
         var r = Query(c, "SELECT CASE WHEN " + cond + " THEN 1 ELSE 0 END");
         return r.Rows.Count > 0 && Convert.ToInt64(r.Rows[0][0]) == 1;
     }
