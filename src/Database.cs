@@ -408,15 +408,15 @@ namespace SqlDatabase
                 }
                 foreach (System.Data.DataRow row in deletedRows) {
                     System.Data.DataRow[] r = table.Select("ID = " + row["ID"]);
-                    if (r.Length == 1) r[0].Delete();
+                    if (r.Length == 1) { r[0].Delete(); r[0].AcceptChanges(); }
                 }
                 if (changedRows.Length > 0) {
                     table.Merge(changedRows.CopyToDataTable(), false);
                 }
-                // AcceptChanges makes the merged server state the new original version. The next
-                // notification is then compared against it, and UpdateTable does not send these
-                // rows back to the server.
-                table.AcceptChanges();
+                // Only the rows the merge brought in from the server are accepted: their server state
+                // becomes the new original version, the next notification is compared against it,
+                // and UpdateTable does not send them back. This client's unsaved edits keep their state.
+                foreach (System.Data.DataRow row in newRows.Concat(changedRows)) table.Rows.Find(row["ID"]).AcceptChanges();
             }
             catch (Exception ex) {
                 // If the merge fails, the range is marked null so that ReloadDependencies will

@@ -787,7 +787,7 @@ namespace SqlDatabase
 
             if (supplierIDs.Length > 0) {
                 if (exp.Length > 0)
-                    exp += " AND ";
+                    exp = "(" + exp + ") AND ";
                 exp += "(SupplierID IN (" + supplierIDs + "))";
             }
 

@@ -61,6 +61,24 @@ namespace SqlDatabase.Tests
         }
 
         [Fact]
+        public void AnUnsavedEditOutlivesANotificationAndIsSaved()
+        {
+            using (LoadedDatabase d = new LoadedDatabase(server))
+            {
+                d.Execute("INSERT INTO Cards (LastName, Email) VALUES (@p0, @p1)", "Edited", "old@example.com");
+                d.Load();
+                DataTable cards = d.Db.databaseDataSet.Cards;
+                cards.Rows.Find(1)["Email"] = "new@example.com";
+
+                d.Execute("INSERT INTO Cards (LastName) VALUES (@p0)", "Other");
+                d.WaitForChange(e => e.Info == SqlNotificationInfo.Insert && Has(e.insertedRows, 2));
+                Assert.Equal(DataRowState.Modified, cards.Rows.Find(1).RowState);
+                Assert.True(d.Db.UpdateTable(cards, 1), d.Log.ErrorLog);
+                Assert.Equal("new@example.com", d.Scalar("SELECT Email FROM Cards WHERE ID = 1"));
+            }
+        }
+
+        [Fact]
         public void ASavedSettingReachesASecondDatabase()
         {
             using (LoadedDatabase d = new LoadedDatabase(server).Load())

@@ -202,6 +202,7 @@ namespace SqlDatabase.Tests
             Assert.Equal(new[] { 2 }, Ids(Data.PurchaseOrders, X.PurchaseOrdersTextToExpression("inv- and urgent", "")));
             Assert.Equal(new[] { 1 }, Ids(Data.PurchaseOrders, X.PurchaseOrdersTextToExpression("$115", "")));
             Assert.Empty(Data.PurchaseOrders.Select(X.PurchaseOrdersTextToExpression("$115", "2")));
+            Assert.Equal(new[] { 1 }, Ids(Data.PurchaseOrders, X.PurchaseOrdersTextToExpression("urgent OR inv-77", "1")));
             Assert.Equal(new[] { 2, 3 }, Ids(Data.PurchaseOrders, X.PurchaseOrdersTextToExpression("", "2,5")));
         }
 
