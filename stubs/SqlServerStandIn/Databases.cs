@@ -81,7 +81,7 @@ static class Databases
         if (!File.Exists(System.IO.Path.Combine(dir, "master.db"))) Create("master");
         else Add("master");
         foreach (var f in Directory.GetFiles(dir, "*.db").OrderBy(f => f, StringComparer.Ordinal))
-            Add(System.IO.Path.GetFileNameWithoutExtension(f));
+            Broker.Load(Add(System.IO.Path.GetFileNameWithoutExtension(f)));
     }
 
     static DbEntry Add(string name)

@@ -1,6 +1,8 @@
 // Stand-in for Microsoft SQL Server written for this project's tests: a small replacement, not the
 // real server. This file keeps the Service Broker queues and query-notification subscriptions that
-// SqlDependency uses, in memory only (they do not survive a restart of the stand-in).
+// SqlDependency uses. Queues and services are objects of their database, as on SQL Server: each is
+// also kept in a table of that database's SQLite file and loaded at start, so it survives a restart
+// of the stand-in. Messages and subscriptions are kept in memory only.
 using System.Diagnostics;
 using System.Security;
 
@@ -36,13 +38,46 @@ static class Broker
 
     static string Key(string db, string name) => (db + "\0" + name).ToLowerInvariant();
 
-    public static void CreateQueue(string db, string name)
+    const string Table = "CREATE TABLE IF NOT EXISTS standin_broker (kind TEXT, name TEXT COLLATE NOCASE, queue TEXT, PRIMARY KEY (kind, name));";
+
+    // Writes a queue ('Q') or service ('S') change to the database's file (values are @p0, @p1).
+    static void Keep(string db, string sql, params string[] values)
     {
+        var e = Databases.Get(db);
+        if (e == null) return;
+        lock (e)
+        {
+            using var cmd = e.Open().CreateCommand();
+            cmd.CommandText = Table + sql;
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            cmd.ExecuteNonQuery();
+        }
+    }
+
+    // At start: the queues and services kept in the database's file.
+    public static void Load(DbEntry e)
+    {
+        using var cmd = e.Open().CreateCommand();
+        cmd.CommandText = Table;
+        cmd.ExecuteNonQuery();
+        cmd.CommandText = "SELECT kind, name, queue FROM standin_broker";
+        using var r = cmd.ExecuteReader();
+        while (r.Read())
+        {
+            if (r.GetString(0) == "Q") CreateQueue(e.Name, r.GetString(1), false);
+            else CreateService(e.Name, r.GetString(1), r.GetString(2), false);
+        }
+    }
+
+    public static void CreateQueue(string db, string name, bool keep = true)
+    {
+        if (keep) Keep(db, "INSERT OR IGNORE INTO standin_broker VALUES ('Q', @p0, NULL)", name);
         lock (Gate) if (!Queues.ContainsKey(Key(db, name))) Queues[Key(db, name)] = new Queue<BrokerMessage>();
     }
 
-    public static void CreateService(string db, string service, string queue)
+    public static void CreateService(string db, string service, string queue, bool keep = true)
     {
+        if (keep) Keep(db, "INSERT OR REPLACE INTO standin_broker VALUES ('S', @p0, @p1)", service, queue);
         lock (Gate) Services[Key(db, service)] = queue;
     }
 
@@ -53,11 +88,13 @@ static class Broker
 
     public static void DropService(string db, string service)
     {
+        Keep(db, "DELETE FROM standin_broker WHERE kind = 'S' AND name = @p0", service);
         lock (Gate) Services.Remove(Key(db, service));
     }
 
     public static void DropQueue(string db, string name)
     {
+        Keep(db, "DELETE FROM standin_broker WHERE kind = 'Q' AND name = @p0", name);
         lock (Gate) { Queues.Remove(Key(db, name)); Monitor.PulseAll(Gate); }
     }
 

@@ -60,7 +60,6 @@ static class SqlEngine
         try
         {
             if (nr != null) Broker.Subscribe(s.CurrentDb, nr, TablesRead(sql));
-            if (sql.Contains("is_broker_enabled", StringComparison.OrdinalIgnoreCase)) s.BrokerChecked = true;
             if (Regex.IsMatch(StripLeading(sql), @"^CREATE\s+(PROC|PROCEDURE)\b", IC)) c.Results.Add(new StmtResult());
             else foreach (var st in Split(sql)) Exec(c, st);
         }
@@ -98,13 +97,7 @@ static class SqlEngine
         else if (Regex.IsMatch(t, @"^IF\b", IC)) If(c, t.Substring(2));
         else if ((m = Regex.Match(t, @"^CREATE\s+QUEUE\s+(?<n>" + QNamePat + ")", IC)).Success)
         {
-            string q = LastPart(m.Groups["n"].Value);
-            bool lost = !c.S.BrokerChecked && q.StartsWith("SqlQueryNotificationService-", StringComparison.OrdinalIgnoreCase) && !Broker.QueueExists(db, q);
-            Broker.CreateQueue(db, q);
-            // A SqlDependency listener reconnecting after the stand-in restarted (it skips the broker
-            // check): its subscriptions are gone, so fail its setup; the client then raises
-            // OnChange with Info=Error, Source=Client and goes on listening on the recreated queue.
-            if (lost) throw new SqlErr(28000, $"The queue '{q}' was lost when the server restarted; subscriptions on it are gone.");
+            Broker.CreateQueue(db, LastPart(m.Groups["n"].Value));
             c.Results.Add(new StmtResult());
         }
         else if ((m = Regex.Match(t, @"^CREATE\s+SERVICE\s+(?<s>" + QNamePat + @")\s+ON\s+QUEUE\s+(?<q>" + QNamePat + ")", IC)).Success)

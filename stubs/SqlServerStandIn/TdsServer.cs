@@ -23,7 +23,7 @@ sealed class TdsSession
 
     public string CurrentDb = "master", LoginDb = "master";
     public object LastIdentity;
-    public bool InTransaction, BrokerChecked;
+    public bool InTransaction;
     public DbEntry TxDb;
     readonly List<(string db, string table, string info)> pendingChanges = new List<(string, string, string)>();
 

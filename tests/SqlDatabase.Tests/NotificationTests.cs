@@ -1,7 +1,10 @@
+using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 namespace SqlDatabase.Tests
@@ -166,6 +169,24 @@ namespace SqlDatabase.Tests
                 Assert.Equal(DataRowState.Added, unsaved.RowState);
                 Assert.True(d.Db.UpdateTable(cards, 1), d.Log.ErrorLog);
                 Assert.Equal(2, d.Scalar("SELECT COUNT (*) FROM Cards"));
+
+                // Following resumes, whether or not the client's listener has reconnected yet. A
+                // card that a later reload's fill brings in silently is followed by another.
+                Stopwatch watch = Stopwatch.StartNew();
+                int sent = 0;
+                while (true)
+                {
+                    if (d.Db.HasNullDependencies()) d.Db.ReloadDependencies();
+                    lock (d.Changes)
+                    {
+                        if (d.Changes.Any(e => e.insertedRows != null && e.insertedRows.Any(r => (string)r["LastName"] == "Away " + sent))) break;
+                        Assert.True(watch.Elapsed < TimeSpan.FromMinutes(2), "No DataChange after the server was away. Errors: " + d.Log.ErrorLog);
+                    }
+                    bool silent;
+                    lock (d.Db.databaseDataSet) silent = cards.Select("LastName = 'Away " + sent + "'").Length > 0;
+                    if (sent == 0 || silent) d.Execute("INSERT INTO Cards (LastName) VALUES (@p0)", "Away " + ++sent);
+                    lock (d.Changes) Monitor.Wait(d.Changes, 200);
+                }
             }
         }
     }
