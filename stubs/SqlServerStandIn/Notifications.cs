@@ -62,22 +62,23 @@ static class Broker
         cmd.ExecuteNonQuery();
         cmd.CommandText = "SELECT kind, name, queue FROM standin_broker";
         using var r = cmd.ExecuteReader();
-        while (r.Read())
-        {
-            if (r.GetString(0) == "Q") CreateQueue(e.Name, r.GetString(1), false);
-            else CreateService(e.Name, r.GetString(1), r.GetString(2), false);
-        }
+        lock (Gate)
+            while (r.Read())
+            {
+                if (r.GetString(0) == "Q") Queues[Key(e.Name, r.GetString(1))] = new Queue<BrokerMessage>();
+                else Services[Key(e.Name, r.GetString(1))] = r.GetString(2);
+            }
     }
 
-    public static void CreateQueue(string db, string name, bool keep = true)
+    public static void CreateQueue(string db, string name)
     {
-        if (keep) Keep(db, "INSERT OR IGNORE INTO standin_broker VALUES ('Q', @p0, NULL)", name);
+        Keep(db, "INSERT OR IGNORE INTO standin_broker VALUES ('Q', @p0, NULL)", name);
         lock (Gate) if (!Queues.ContainsKey(Key(db, name))) Queues[Key(db, name)] = new Queue<BrokerMessage>();
     }
 
-    public static void CreateService(string db, string service, string queue, bool keep = true)
+    public static void CreateService(string db, string service, string queue)
     {
-        if (keep) Keep(db, "INSERT OR REPLACE INTO standin_broker VALUES ('S', @p0, @p1)", service, queue);
+        Keep(db, "INSERT OR REPLACE INTO standin_broker VALUES ('S', @p0, @p1)", service, queue);
         lock (Gate) Services[Key(db, service)] = queue;
     }
 
