@@ -2,7 +2,8 @@
 // real server. This file keeps the Service Broker queues and query-notification subscriptions that
 // SqlDependency uses. Queues and services are objects of their database, as on SQL Server: each is
 // also kept in a table of that database's SQLite file and loaded at start, so it survives a restart
-// of the stand-in. Messages and subscriptions are kept in memory only.
+// of the stand-in. Subscriptions are kept there too until they fire; at start each kept one gets a
+// notification with source "system" and info "restart", as SQL Server sends. Messages are in memory only.
 using System.Diagnostics;
 using System.Security;
 
@@ -40,7 +41,7 @@ static class Broker
 
     const string Table = "CREATE TABLE IF NOT EXISTS standin_broker (kind TEXT, name TEXT COLLATE NOCASE, queue TEXT, PRIMARY KEY (kind, name));";
 
-    // Writes a queue ('Q') or service ('S') change to the database's file (values are @p0, @p1).
+    // Writes a queue ('Q'), service ('S') or subscription ('N') change to the database's file (values are @p0, @p1).
     static void Keep(string db, string sql, params string[] values)
     {
         var e = Databases.Get(db);
@@ -60,15 +61,28 @@ static class Broker
         using var cmd = e.Open().CreateCommand();
         cmd.CommandText = Table;
         cmd.ExecuteNonQuery();
-        cmd.CommandText = "SELECT kind, name, queue FROM standin_broker";
-        using var r = cmd.ExecuteReader();
-        lock (Gate)
-            while (r.Read())
-            {
-                if (r.GetString(0) == "Q") Queues[Key(e.Name, r.GetString(1))] = new Queue<BrokerMessage>();
-                else Services[Key(e.Name, r.GetString(1))] = r.GetString(2);
-            }
+        cmd.CommandText = "SELECT kind, name, queue FROM standin_broker ORDER BY kind DESC"; // S, Q, then N
+        using (var r = cmd.ExecuteReader())
+            lock (Gate)
+                while (r.Read())
+                {
+                    if (r.GetString(0) == "Q") Queues[Key(e.Name, r.GetString(1))] = new Queue<BrokerMessage>();
+                    else if (r.GetString(0) == "S") Services[Key(e.Name, r.GetString(1))] = r.GetString(2);
+                    else if (Queues.TryGetValue(Key(e.Name, r.GetString(2)), out var q)) q.Enqueue(Notification(e.Name, r.GetString(1), "system", "restart"));
+                }
+        cmd.CommandText = "DELETE FROM standin_broker WHERE kind = 'N'";
+        cmd.ExecuteNonQuery();
     }
+
+    // A query notification for subscription id; call it inside Gate.
+    static BrokerMessage Notification(string db, string id, string source, string info) => new BrokerMessage
+    {
+        Type = QnType,
+        Handle = Guid.NewGuid(),
+        Body = "<qn:QueryNotification xmlns:qn=\"" + QnType + "\" id=\"" + ++nextMessageId + "\" type=\"change\" source=\"" + source + "\" info=\"" + info +
+               "\" database_id=\"" + Databases.IdOf(db) + "\" sid=\"0x01\"><qn:Message>" + SecurityElement.Escape(id) +
+               "</qn:Message></qn:QueryNotification>"
+    };
 
     public static void CreateQueue(string db, string name)
     {
@@ -120,7 +134,7 @@ static class Broker
     // Options look like 'Service="<name>";Local Database="<db>"'; a queue that does not exist is ignored.
     public static void Subscribe(string db, NotifyRequest req, IEnumerable<string> tables)
     {
-        string service = null, queueDb = db;
+        string service = null, queueDb = db, queue;
         foreach (var part in (req.Options ?? "").Split(';'))
         {
             int eq = part.IndexOf('=');
@@ -132,7 +146,7 @@ static class Broker
         if (service == null) return;
         lock (Gate)
         {
-            string queue = Services.TryGetValue(Key(queueDb, service), out var q) ? q : service;
+            queue = Services.TryGetValue(Key(queueDb, service), out var q) ? q : service;
             if (!Queues.ContainsKey(Key(queueDb, queue))) return;
             Subs.Add(new Subscription
             {
@@ -140,31 +154,24 @@ static class Broker
                 Tables = new HashSet<string>(tables, StringComparer.OrdinalIgnoreCase)
             });
         }
+        Keep(queueDb, "INSERT OR REPLACE INTO standin_broker VALUES ('N', @p0, @p1)", req.Id, queue);
     }
 
     // An INSERT/UPDATE/DELETE (info) changed a table: every subscription on it fires once.
     public static void TableChanged(string db, string table, string info)
     {
+        List<Subscription> hit;
         lock (Gate)
         {
-            var hit = Subs.Where(s => string.Equals(s.Db, db, StringComparison.OrdinalIgnoreCase) && s.Tables.Contains(table)).ToList();
-            if (hit.Count == 0) return;
+            hit = Subs.Where(s => string.Equals(s.Db, db, StringComparison.OrdinalIgnoreCase) && s.Tables.Contains(table)).ToList();
             foreach (var s in hit)
             {
                 Subs.Remove(s);
-                if (!Queues.TryGetValue(Key(s.QueueDb, s.Queue), out var queue)) continue;
-                int id = ++nextMessageId;
-                queue.Enqueue(new BrokerMessage
-                {
-                    Type = QnType,
-                    Handle = Guid.NewGuid(),
-                    Body = "<qn:QueryNotification xmlns:qn=\"" + QnType + "\" id=\"" + id + "\" type=\"change\" source=\"data\" info=\"" + info +
-                           "\" database_id=\"" + Databases.IdOf(db) + "\" sid=\"0x01\"><qn:Message>" + SecurityElement.Escape(s.Id) +
-                           "</qn:Message></qn:QueryNotification>"
-                });
+                if (Queues.TryGetValue(Key(s.QueueDb, s.Queue), out var queue)) queue.Enqueue(Notification(db, s.Id, "data", info));
             }
             Monitor.PulseAll(Gate);
         }
+        foreach (var s in hit) Keep(s.QueueDb, "DELETE FROM standin_broker WHERE kind = 'N' AND name = @p0", s.Id);
     }
 
     // WAITFOR(RECEIVE TOP (1) ...), TIMEOUT ms: a message, or null after the timeout (negative = no limit).
