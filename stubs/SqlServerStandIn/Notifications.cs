@@ -164,6 +164,7 @@ static class Broker
         lock (Gate)
         {
             hit = Subs.Where(s => string.Equals(s.Db, db, StringComparison.OrdinalIgnoreCase) && s.Tables.Contains(table)).ToList();
+            if (hit.Count == 0) return;
             foreach (var s in hit)
             {
                 Subs.Remove(s);
