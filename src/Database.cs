@@ -107,6 +107,14 @@ namespace SqlDatabase
         public static string DATABASE_UPDATE_ERROR_TITLE = "Database Error";
 
         /// <summary>
+        /// The version the comparers read: a row deleted here but not yet saved has only its
+        /// original values.
+        /// </summary>
+        private static DataRowVersion Version(System.Data.DataRow row) {
+            return row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
+        }
+
+        /// <summary>
         /// Compares rows only by their integer "ID" column. Both rows must have one, or the indexer
         /// throws.
         /// </summary>
@@ -115,11 +123,11 @@ namespace SqlDatabase
             public bool Equals(System.Data.DataRow x, System.Data.DataRow y) {
                 if (Object.ReferenceEquals(x, y)) return true;
                 if (Object.ReferenceEquals(x, null) || Object.ReferenceEquals(y, null)) return false;
-                return (int)x["ID"] == (int)y["ID"];
+                return (int)x["ID", Version(x)] == (int)y["ID", Version(y)];
             }
             public int GetHashCode(System.Data.DataRow row) {
                 if (Object.ReferenceEquals(row, null)) return 0;
-                return row["ID"].GetHashCode();
+                return row["ID", Version(row)].GetHashCode();
             }
         }
 
@@ -133,19 +141,19 @@ namespace SqlDatabase
             public bool Equals(System.Data.DataRow x, System.Data.DataRow y) {
                 if (Object.ReferenceEquals(x, y)) return true;
                 if (Object.ReferenceEquals(x, null) || Object.ReferenceEquals(y, null)) return false;
-                if (x.ItemArray.Length != y.ItemArray.Length) return false;
-                for (int i = 0; i < x.ItemArray.Length; i++) {
+                if (x.Table.Columns.Count != y.Table.Columns.Count) return false;
+                for (int i = 0; i < x.Table.Columns.Count; i++) {
                     // DBNull.Value equals DBNull.Value, so two null fields count as equal. A C#
                     // null in the first row would throw here.
-                    if (!x.ItemArray[i].Equals(y.ItemArray[i])) return false;
+                    if (!x[i, Version(x)].Equals(y[i, Version(y)])) return false;
                 }
                 return true;
             }
             public int GetHashCode(System.Data.DataRow row) {
                 if (Object.ReferenceEquals(row, null)) return 0;
                 int hash = 0;
-                for (int i = 0; i < row.ItemArray.Length; i++) {
-                    hash ^= (row.ItemArray[i] == null ? 0 : row.ItemArray[i].GetHashCode());
+                for (int i = 0; i < row.Table.Columns.Count; i++) {
+                    hash ^= (row[i, Version(row)] == null ? 0 : row[i, Version(row)].GetHashCode());
                 }
                 return hash;
             }
@@ -334,8 +342,10 @@ namespace SqlDatabase
                         // The new range gets its own subscription without a fill. Its rows are
                         // fetched below through cda in the same merge pass.
                         NotificationDetails nd = new NotificationDetails(this.databaseDataSet, table, da.SelectCommand.Connection, splitID, NotificationDetails.MAX_ID, dependency_OnChange);
-                        Array.Resize<NotificationDetails>(ref this.dependencyDetails, this.dependencyDetails.Length + 1);
-                        this.dependencyDetails[this.dependencyDetails.Length - 1] = nd;
+                        lock (this.databaseDataSet) {
+                            Array.Resize<NotificationDetails>(ref this.dependencyDetails, this.dependencyDetails.Length + 1);
+                            this.dependencyDetails[this.dependencyDetails.Length - 1] = nd;
+                        }
                         cda = nd.adapter;
                         da.SelectCommand.CommandText = NotificationDetails.CreateCommandText(table, this.dependencyDetails[index].startID, splitID);
                         this.dependencyDetails[index].endID = splitID;
@@ -388,15 +398,16 @@ namespace SqlDatabase
                 // is not mistaken for a server insert. When a split occurred, the filter runs to
                 // MAX_ID so the new range's rows are compared too.
                 System.Data.DataRow[] oldRows = table.Select(filter, "", System.Data.DataViewRowState.OriginalRows);
-                System.Data.DataRow[] currentRows = table.Select(filter, "", System.Data.DataViewRowState.ModifiedCurrent);
+                System.Data.DataRow[] currentRows = table.Select(filter, "", System.Data.DataViewRowState.ModifiedCurrent | System.Data.DataViewRowState.Deleted);
                 // New rows are IDs present in the fresh fetch but not among the original rows of
                 // this ID range. Deleted rows are the reverse. Matching is by the integer ID
                 // column only.
                 newRows = changedTable.AsEnumerable().Except(oldRows.AsEnumerable(), new DataRowIDComparer()).ToArray();
                 deletedRows = oldRows.AsEnumerable().Except(changedTable.AsEnumerable(), new DataRowIDComparer()).ToArray();
                 // Changed rows are rows whose full contents differ from the cached original, minus
-                // rows just added and minus rows this client is editing locally (ModifiedCurrent),
-                // so an unsaved local edit is never overwritten by the server copy.
+                // rows just added and minus rows this client is editing or has deleted locally
+                // (ModifiedCurrent, Deleted), so an unsaved local edit is never overwritten by the
+                // server copy.
                 changedRows = changedTable.AsEnumerable().Except(oldRows.AsEnumerable(), new DataRowComparer()).Except(newRows.AsEnumerable(), new DataRowIDComparer()).Except(currentRows.AsEnumerable(), new DataRowIDComparer()).ToArray();
                 if (newRows.Length > 0) {
                     table.Merge(newRows.CopyToDataTable(), false);
@@ -506,7 +517,9 @@ namespace SqlDatabase
                         }
                         // The fill merges into the existing table by primary key without clearing
                         // it. Rows deleted on the server while the range was unsubscribed stay in
-                        // the cache.
+                        // the cache. PreserveChanges takes the server values as the original
+                        // version and keeps this client's unsaved edits as the current one.
+                        da.FillLoadOption = LoadOption.PreserveChanges;
                         da.Fill(t);
                         da.SelectCommand.Connection.Close();
                         refreshed = true;
@@ -621,6 +634,7 @@ namespace SqlDatabase
             catch (SqlException e) {
                 // The failing batch text is logged to show which part of the script stopped.
                 log.Error("#DDB.REP.100 - Error: " + e.Message.ToString() + "(" + command.CommandText + ")");
+                conn.Close();
                 return false;
             }
         }        
@@ -985,8 +999,8 @@ namespace SqlDatabase
                     query = "SELECT * FROM " + e.Row.Table.TableName + " WHERE ID = @ID";
                     adapter.SelectCommand = new SqlCommand(query, conn);
                     adapter.SelectCommand.Parameters.AddWithValue("@ID", e.Row["ID"]);
-                    adapter.Fill(s, e.Row.Table.TableName);
-                    conn.Close();
+                    try { adapter.Fill(s, e.Row.Table.TableName); }
+                    finally { conn.Close(); }
                     selected = table.Select("ID = " + e.Row["ID"]);
                     if (s.Tables[e.Row.Table.TableName].Rows.Count == 1 && selected.Length == 1) {
                         updateRow = s.Tables[e.Row.Table.TableName].Rows[0];
@@ -1024,11 +1038,11 @@ namespace SqlDatabase
                             // These columns are derived or stamped on every save, so a difference
                             // in them never counts as a conflict.
                             if (!(columnName.Equals("LastEdited") || columnName.Equals("LastEditedBy") || columnName.Equals("Sales3Months") || columnName.Equals("Sales6Months") || columnName.Equals("Sales12Months"))) {
-                                // A column counts as a conflict only when the server value differs
-                                // from both the original and the local value, meaning both sides
-                                // changed it to different values. A server change to a column not
+                                // A column counts as a conflict only when both sides changed it to
+                                // different values: the server and the local value each differ from
+                                // the original and from each other. A server change to a column not
                                 // edited here is adopted into the local row.
-                                if (!originalValue.Equals(dbValue) && !databaseValue.Equals(dbValue)) {
+                                if (!originalValue.Equals(dbValue) && !originalValue.Equals(databaseValue) && !databaseValue.Equals(dbValue)) {
                                     if (this.log != null) {
                                         this.log.Error("#DDB.UPDATE.065", "The update in table '" + e.Row.Table.TableName + "' row '" + e.Row["ID"] + "' could not be completed. Value for '" + table.Columns[i].ColumnName + "' has been changed elsewhere!");
                                     }

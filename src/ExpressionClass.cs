@@ -69,7 +69,7 @@ namespace SqlDatabase
                         if (aa > 0) exp += " AND ";
                         // Each term is wrapped in '*' wildcards, so it matches anywhere inside a
                         // column value.
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "((Label LIKE '" + part + "')";
                         exp += " OR (Number LIKE '" + part + "')";
                         exp += " OR (PurchaseOrderNumber LIKE '" + part + "')";
@@ -85,7 +85,7 @@ namespace SqlDatabase
                         // Runs the same term against the contacts table and ORs in their IDs. When
                         // no contact matches, the CardID clause is left out entirely rather than
                         // written as an empty IN list.
-                        DataRow[] rows = data.databaseDataSet.Cards.Select(CardsTextToExpression(ssa[aa]));
+                        DataRow[] rows = data.databaseDataSet.Cards.Select(CardsTextToExpression(ssa[aa].Replace("''", "'")));
                         if (rows.Length > 0)
                         {
                             exp += " OR (CardID IN (";
@@ -366,7 +366,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "(([PartNumber] LIKE '" + part + "')";
                         exp += " OR ([Description] LIKE '" + part + "')";
                         exp += " OR ([SupplierPartNumber] LIKE '" + part + "')";
@@ -374,7 +374,7 @@ namespace SqlDatabase
                         // Suppliers whose details match the term contribute their IDs, so stock
                         // can be found by supplier name. The clause is left out when no supplier
                         // matches.
-                        DataRow[] rows = data.databaseDataSet.Suppliers.Select(SuppliersTextToExpression(part));
+                        DataRow[] rows = data.databaseDataSet.Suppliers.Select(SuppliersTextToExpression(ssa[aa].Replace("''", "'")));
                         if (rows.Length > 0)
                         {
                             exp += " OR (SupplierID IN (";
@@ -489,7 +489,7 @@ namespace SqlDatabase
                         // IDs are ORed in. The "-1" seed keeps each IN list valid when nothing
                         // matches.
                         string stock_part = "-1";
-                        DataRow[] part_rows = data.databaseDataSet.Stock.Select(StockTextToExpression(ssa[aa]));
+                        DataRow[] part_rows = data.databaseDataSet.Stock.Select(StockTextToExpression(ssa[aa].Replace("''", "'")));
                         for (int b = 0; b < part_rows.Length; b++)
                             stock_part += "," + part_rows[b]["ID"];
 
@@ -500,7 +500,7 @@ namespace SqlDatabase
                             stock_part += "," + part_rows[b]["AuctionID"];
 
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "(([Title] LIKE '" + part + "')";
                         exp += " OR ([Subtitle] LIKE '" + part + "')";
                         exp += " OR ([Description] LIKE '" + part + "')";
@@ -571,7 +571,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "((Title LIKE '" + part + "')";
                         exp += " OR (Number LIKE '" + part + "')";
                         exp += " OR (PartNumber LIKE '" + part + "')";
@@ -610,7 +610,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "((Title LIKE '" + part + "')";
                         exp += " OR (PartNumber LIKE '" + part + "')";
                         exp += " OR (Number LIKE '" + part + "')";
@@ -652,7 +652,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "((Title LIKE '" + part + "')";
                         exp += " OR (Number LIKE '" + part + "')";
                         exp += " OR (PartNumber LIKE '" + part + "')";
@@ -689,7 +689,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "((ListingNumber LIKE '" + part + "')";
                         exp += " OR (Question LIKE '" + part + "')";
                         exp += " OR (Answer LIKE '" + part + "')";
@@ -741,7 +741,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "(([Name] LIKE '" + part + "')";
                         exp += " OR ([Address] LIKE '" + part + "')";
                         exp += " OR ([BankDetails] LIKE '" + part + "')";
@@ -776,7 +776,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "(([SupplierInvoiceNo] LIKE '" + part + "')";
                         exp += " OR ([Note] LIKE '" + part + "')";
                         exp += " OR (Convert([Total], 'System.String') LIKE '*" + ssa[aa].Replace("$", "") + "*'))";
@@ -817,7 +817,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
 
                         // Customers are matched first on their own table, then orders are found
                         // through the CustomerID values of the matching customers.
@@ -915,7 +915,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "((PartNumber LIKE '" + part + "')";
                         exp += " OR (Name LIKE '" + part + "')";
                         exp += " OR (Description LIKE '" + part + "')";
@@ -1014,7 +1014,7 @@ namespace SqlDatabase
                     for (int aa = 0; aa < ssa.Length; aa++)
                     {
                         if (aa > 0) exp += " AND ";
-                        string part = "*" + Expression.EscapeChars(ssa[aa].Trim()) + "*";
+                        string part = "*" + ssa[aa].Trim() + "*";
                         exp += "([Text] LIKE '" + part + "')";
                     }
                     exp += ")";

@@ -289,15 +289,15 @@ namespace SqlDatabase
                             // Breaks are tested from the highest down, so the largest reached
                             // break wins. A break of 0 or less is skipped, and below Break2 the
                             // plain Price stays.
-                            if ((webshopQuantity >= (int)wRow["Break4"]) && (Utilities.Ddb.GetIntValue(wRow, "Break4") > 0))
+                            if ((webshopQuantity >= Utilities.Ddb.GetIntValue(wRow, "Break4")) && (Utilities.Ddb.GetIntValue(wRow, "Break4") > 0))
                             {
                                 price = Utilities.Ddb.GetDecimalValue(wRow, "Price4");
                             }
-                            else if ((webshopQuantity >= (int)wRow["Break3"]) && (Utilities.Ddb.GetIntValue(wRow, "Break3") > 0))
+                            else if ((webshopQuantity >= Utilities.Ddb.GetIntValue(wRow, "Break3")) && (Utilities.Ddb.GetIntValue(wRow, "Break3") > 0))
                             {
                                 price = Utilities.Ddb.GetDecimalValue(wRow, "Price3");
                             }
-                            else if ((webshopQuantity >= (int)wRow["Break2"]) && (Utilities.Ddb.GetIntValue(wRow, "Break2") > 0))
+                            else if ((webshopQuantity >= Utilities.Ddb.GetIntValue(wRow, "Break2")) && (Utilities.Ddb.GetIntValue(wRow, "Break2") > 0))
                             {
                                 price = Utilities.Ddb.GetDecimalValue(wRow, "Price2");
                             }

@@ -69,13 +69,19 @@ namespace SqlDatabase.Tests
             using (LoadedDatabase d = new LoadedDatabase(server))
             {
                 d.Execute("INSERT INTO Cards (LastName, Email) VALUES (@p0, @p1)", "Edited", "old@example.com");
+                d.Execute("INSERT INTO Cards (LastName) VALUES (@p0)", "Deleted here");
                 d.Load();
                 DataTable cards = d.Db.databaseDataSet.Cards;
                 cards.Rows.Find(1)["Email"] = "new@example.com";
+                DataRow deleted = cards.Rows.Find(2);
+                deleted.Delete();
 
+                // The other client changes the row deleted here, then adds one.
+                d.Execute("UPDATE Cards SET City = @p0 WHERE ID = 2", "Nelson");
                 d.Execute("INSERT INTO Cards (LastName) VALUES (@p0)", "Other");
-                d.WaitForChange(e => e.Info == SqlNotificationInfo.Insert && Has(e.insertedRows, 2));
+                d.WaitForChange(e => Has(e.insertedRows, 3));
                 Assert.Equal(DataRowState.Modified, cards.Rows.Find(1).RowState);
+                Assert.Equal(DataRowState.Deleted, deleted.RowState);
                 Assert.True(d.Db.UpdateTable(cards, 1), d.Log.ErrorLog);
                 Assert.Equal("new@example.com", d.Scalar("SELECT Email FROM Cards WHERE ID = 1"));
             }
@@ -147,6 +153,7 @@ namespace SqlDatabase.Tests
                 d.Load();
                 Assert.False(d.Db.ReloadDependencies());
                 DataTable cards = d.Db.databaseDataSet.Cards;
+                cards.Rows.Find(1)["City"] = "Edited";
                 DataRow unsaved = cards.NewRow();
                 unsaved["LastName"] = "Unsaved";
                 cards.Rows.Add(unsaved);
@@ -167,8 +174,10 @@ namespace SqlDatabase.Tests
                 Assert.False(d.Db.HasNullDependencies());
                 Assert.Equal("Stored", cards.Rows.Find(1)["LastName"]);
                 Assert.Equal(DataRowState.Added, unsaved.RowState);
+                Assert.Equal("Edited", cards.Rows.Find(1)["City"]);
                 Assert.True(d.Db.UpdateTable(cards, 1), d.Log.ErrorLog);
                 Assert.Equal(2, d.Scalar("SELECT COUNT (*) FROM Cards"));
+                Assert.Equal("Edited", d.Scalar("SELECT City FROM Cards WHERE ID = 1"));
 
                 // Following resumes, whether or not the client's listener has reconnected yet. A
                 // card that a later reload's fill brings in silently is followed by another.

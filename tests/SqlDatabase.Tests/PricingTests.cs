@@ -59,6 +59,10 @@ namespace SqlDatabase.Tests
             Assert.Equal(7m, db.Functions.GetWebshopPrice("WP1", 25));
             Assert.Equal(-1m, db.Functions.GetWebshopPrice("NOPE", 1));
             Assert.Equal(-1m, db.Functions.GetWebshopPrice(99, 1));
+
+            TestRows.Part(db, 2, "WP2", 0, sellQuantity: 10);
+            TestRows.WebshopProduct(db, "WP2", 12m, true, "Break2", 5, "Price2", 11m, "Break4", System.DBNull.Value);
+            Assert.Equal(1.1m, db.Functions.GetWebshopPrice("WP2", 50));           // an empty break is skipped
         }
 
         [Fact]

@@ -114,6 +114,11 @@ namespace SqlDatabase.Tests
             Assert.Equal(new[] { 1, 2 }, Ids(Data.Stock, X.StockTextToExpression("-10")));
             Assert.Equal(new[] { 1 }, Ids(Data.Stock, X.StockTextToExpression("steel AND bolt")));
             Assert.Equal(new[] { 2, 3 }, Ids(Data.Stock, X.StockTextToExpression("ac-55 OR acme")));
+
+            TestRows.Add(Data.Suppliers, "ID", 3, "Name", "O'Brien Ltd");
+            TestRows.Part(db, 4, "CABLE", 0).Description = "O'Brien cable";
+            TestRows.Part(db, 5, "PLUG", 0).SupplierID = 3;
+            Assert.Equal(new[] { 4, 5 }, Ids(Data.Stock, X.StockTextToExpression("o'brien")));
         }
 
         [Fact]
