@@ -107,14 +107,6 @@ namespace SqlDatabase
         public static string DATABASE_UPDATE_ERROR_TITLE = "Database Error";
 
         /// <summary>
-        /// The version the comparers read: a row deleted here but not yet saved has only its
-        /// original values.
-        /// </summary>
-        private static DataRowVersion Version(System.Data.DataRow row) {
-            return row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
-        }
-
-        /// <summary>
         /// Compares rows only by their integer "ID" column. Both rows must have one, or the indexer
         /// throws.
         /// </summary>
@@ -123,11 +115,11 @@ namespace SqlDatabase
             public bool Equals(System.Data.DataRow x, System.Data.DataRow y) {
                 if (Object.ReferenceEquals(x, y)) return true;
                 if (Object.ReferenceEquals(x, null) || Object.ReferenceEquals(y, null)) return false;
-                return (int)x["ID", Version(x)] == (int)y["ID", Version(y)];
+                return (int)x["ID", Utilities.Ddb.ReadableVersion(x)] == (int)y["ID", Utilities.Ddb.ReadableVersion(y)];
             }
             public int GetHashCode(System.Data.DataRow row) {
                 if (Object.ReferenceEquals(row, null)) return 0;
-                return row["ID", Version(row)].GetHashCode();
+                return row["ID", Utilities.Ddb.ReadableVersion(row)].GetHashCode();
             }
         }
 
@@ -145,15 +137,16 @@ namespace SqlDatabase
                 for (int i = 0; i < x.Table.Columns.Count; i++) {
                     // DBNull.Value equals DBNull.Value, so two null fields count as equal. A C#
                     // null in the first row would throw here.
-                    if (!x[i, Version(x)].Equals(y[i, Version(y)])) return false;
+                    if (!x[i, Utilities.Ddb.ReadableVersion(x)].Equals(y[i, Utilities.Ddb.ReadableVersion(y)])) return false;
                 }
                 return true;
             }
             public int GetHashCode(System.Data.DataRow row) {
                 if (Object.ReferenceEquals(row, null)) return 0;
                 int hash = 0;
+                DataRowVersion version = Utilities.Ddb.ReadableVersion(row);
                 for (int i = 0; i < row.Table.Columns.Count; i++) {
-                    hash ^= (row[i, Version(row)] == null ? 0 : row[i, Version(row)].GetHashCode());
+                    hash ^= (row[i, version] == null ? 0 : row[i, version].GetHashCode());
                 }
                 return hash;
             }

@@ -82,12 +82,19 @@ namespace Utilities
             return value == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(value);
         }
         /// <summary>
+        /// The version a row's values are read from: a deleted row has only its original values.
+        /// </summary>
+        public static DataRowVersion ReadableVersion(DataRow row)
+        {
+            return row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
+        }
+        /// <summary>
         /// Returns a detached row of table holding the values of row. A deleted row is copied from
         /// its original version.
         /// </summary>
         public static DataRow CopyDatarow(DataRow row, DataTable table)
         {
-            DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
+            DataRowVersion version = ReadableVersion(row);
             DataRow copy = table.NewRow();
             foreach (DataColumn column in row.Table.Columns)
             {
