@@ -1048,11 +1048,10 @@ namespace SqlDatabase
                                 }
                             }
                         }
-                        // AcceptChanges followed by SetModified makes the merged values the new
-                        // original, so the optimistic-concurrency check in the retry matches the
-                        // server row.
-                        errorRow.AcceptChanges();
-                        errorRow.SetModified();
+                        // The server row just read becomes the row's original while its current
+                        // keeps the merged values, so the optimistic-concurrency check in the retry
+                        // matches the server row and this client's edits are still saved.
+                        table.LoadDataRow(updateRow.ItemArray, LoadOption.PreserveChanges);
                         if (this.log != null) {
                             this.log.Activity("Row '" + errorRow["ID"] + "' from table '" + table.TableName + "' update will be retried...");
                         }

@@ -176,14 +176,15 @@ namespace SqlDatabase.Tests
                 d.Execute("INSERT INTO Stock (PartNumber, Description, Count) VALUES (@p0, @p1, 2)", "P1", "Old");
                 d.Load();
                 d.Db.Close();
-                // The same change in Description, and a change in Count that this client did not make.
-                d.Execute("UPDATE Stock SET Description = @p0, Count = 5, LastEditedBy = 1 WHERE ID = 1", "New");
+                // A change in Count that this client did not make, while this client edits Description.
+                d.Execute("UPDATE Stock SET Count = 5, LastEditedBy = 1 WHERE ID = 1");
                 ((databaseDataSet.StockRow)d.Db.databaseDataSet.Stock.Rows.Find(1)).Description = "New";
 
                 Assert.True(d.Db.UpdateTable(d.Db.databaseDataSet.Stock, 2), d.Log.ErrorLog);
                 Assert.Contains("#DDB.UPDATE.058", d.Log.ErrorLog);
                 Assert.Equal(2, d.Scalar("SELECT LastEditedBy FROM Stock WHERE ID = 1"));
                 Assert.Equal(5, d.Scalar("SELECT Count FROM Stock WHERE ID = 1"));
+                Assert.Equal("New", d.Scalar("SELECT Description FROM Stock WHERE ID = 1"));
                 Assert.Null(d.Db.databaseDataSet.Stock.GetChanges());
             }
         }
