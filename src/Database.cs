@@ -592,7 +592,7 @@ namespace SqlDatabase
                 return true;
             }
             catch (SqlException e) {
-                log.Error("#DDB.CRE.100 - Error: " + e.Message.ToString());
+                log.Error("#DDB.CRE.100 - Error: " + e.Message);
                 // Drop reopens the same connection, so it works whether or not the failure left it
                 // open.
                 Drop(log, conn, database_name);
@@ -626,7 +626,7 @@ namespace SqlDatabase
             }
             catch (SqlException e) {
                 // The failing batch text is logged to show which part of the script stopped.
-                log.Error("#DDB.REP.100 - Error: " + e.Message.ToString() + "(" + command.CommandText + ")");
+                log.Error("#DDB.REP.100 - Error: " + e.Message + "(" + command.CommandText + ")");
                 conn.Close();
                 return false;
             }
@@ -650,7 +650,7 @@ namespace SqlDatabase
                 conn.Close();
             }
             catch (SqlException e) {
-                log.Error("#DDB.DRP.100 - Error: " + e.Message.ToString());
+                log.Error("#DDB.DRP.100 - Error: " + e.Message);
             }
         }        
         /// <summary>
@@ -799,8 +799,8 @@ namespace SqlDatabase
                     Array.Resize<NotificationDetails>(ref this.dependencyDetails, this.dependencyDetails.Length + 1);
                     this.dependencyDetails[this.dependencyDetails.Length - 1] = ld;
                 }
-                catch (Exception e4) {
-                    if (this.log != null) this.log.Error("#DDB.001.015", "Error creating notifications for table '" + this.databaseDataSet.Tables[i].TableName + "'. Error " + e4.ToString());
+                catch (Exception e) {
+                    if (this.log != null) this.log.Error("#DDB.001.015", "Error creating notifications for table '" + this.databaseDataSet.Tables[i].TableName + "'. Error " + e.ToString());
                     return false;
                 }
                 finally {
@@ -966,9 +966,9 @@ namespace SqlDatabase
                     int i;
                     string fieldValues;
                     object originalValue;
-                    object databaseValue;
+                    object currentValue;
                     object proposedValue;
-                    object dbValue;
+                    object serverValue;
                     string columnName;
 
                     if (this.log != null) this.log.Error("#DDB.UPDATE.058", "A concurrency exception occured while updating table '" + table.TableName + "'. Error: " + e.ToString());
@@ -1010,13 +1010,11 @@ namespace SqlDatabase
                     fieldValues = "Column Name: Original, Current, Proposed, Database\r\n";
                     for (i = 0; i < e.Row.Table.Columns.Count; i++) {
                         fieldValues = fieldValues + e.Row.Table.Columns[i].ColumnName + ": ";
-                        // Version snapshot for the log only. The Current version is labelled
-                        // "Current" in the header line, even though the variable is named
-                        // databaseValue.
+                        // Version snapshot for the log only.
                         originalValue = e.Row.HasVersion(DataRowVersion.Original) ? e.Row[i, DataRowVersion.Original] : null;
-                        databaseValue = e.Row.HasVersion(DataRowVersion.Current) && e.Row.RowState != DataRowState.Deleted ? e.Row[i, DataRowVersion.Current] : null;
+                        currentValue = e.Row.HasVersion(DataRowVersion.Current) && e.Row.RowState != DataRowState.Deleted ? e.Row[i, DataRowVersion.Current] : null;
                         proposedValue = e.Row.HasVersion(DataRowVersion.Proposed) && e.Row.RowState != DataRowState.Deleted ? e.Row[i, DataRowVersion.Proposed] : null;
-                        fieldValues = fieldValues + originalValue + ", " + databaseValue + ", " + proposedValue + ", " + updateRow[i] + "\r\n";
+                        fieldValues = fieldValues + originalValue + ", " + currentValue + ", " + proposedValue + ", " + updateRow[i] + "\r\n";
                     }
                     if (this.log != null) {
                         this.log.Error("#DDB.UPDATE.063", "DBConcurrencyException Details (" + e.Row.Table.TableName + "):\r\n" + fieldValues);
@@ -1024,9 +1022,9 @@ namespace SqlDatabase
 
                     if (e.Row.RowState == DataRowState.Modified) {
                         for (i = 0; i < e.Row.Table.Columns.Count; i++) {
-                            dbValue = updateRow[i];
+                            serverValue = updateRow[i];
                             originalValue = e.Row.HasVersion(DataRowVersion.Original) ? e.Row[i, DataRowVersion.Original] : null;
-                            databaseValue = e.Row.HasVersion(DataRowVersion.Current) ? e.Row[i, DataRowVersion.Current] : null;
+                            currentValue = e.Row.HasVersion(DataRowVersion.Current) ? e.Row[i, DataRowVersion.Current] : null;
                             columnName = e.Row.Table.Columns[i].ColumnName;
                             // These columns are derived or stamped on every save, so a difference
                             // in them never counts as a conflict.
@@ -1035,7 +1033,7 @@ namespace SqlDatabase
                                 // different values: the server and the local value each differ from
                                 // the original and from each other. A server change to a column not
                                 // edited here is adopted into the local row.
-                                if (!originalValue.Equals(dbValue) && !originalValue.Equals(databaseValue) && !databaseValue.Equals(dbValue)) {
+                                if (!originalValue.Equals(serverValue) && !originalValue.Equals(currentValue) && !currentValue.Equals(serverValue)) {
                                     if (this.log != null) {
                                         this.log.Error("#DDB.UPDATE.065", "The update in table '" + e.Row.Table.TableName + "' row '" + e.Row["ID"] + "' could not be completed. Value for '" + table.Columns[i].ColumnName + "' has been changed elsewhere!");
                                     }
@@ -1043,8 +1041,8 @@ namespace SqlDatabase
                                     ReloadTable(e.Row.Table);
                                     return false;
                                 }
-                                else if (!originalValue.Equals(dbValue)) {
-                                    errorRow[i] = dbValue;
+                                else if (!originalValue.Equals(serverValue)) {
+                                    errorRow[i] = serverValue;
                                 }
                             }
                         }
@@ -1538,26 +1536,26 @@ namespace SqlDatabase
                     address = address + card["LastName"];
                 }
             }
-            string s2 = card["Address"] + "";
-            if (s2.Length > 0) {
+            string field = card["Address"] + "";
+            if (field.Length > 0) {
                 if (address.Length > 0) {
                     address = address + seperator;
                 }
-                address = address + s2.Replace(Environment.NewLine, seperator);
+                address = address + field.Replace(Environment.NewLine, seperator);
             }
-            s2 = card["City"] + "";
-            if (s2.Length > 0) {
+            field = card["City"] + "";
+            if (field.Length > 0) {
                 if (address.Length > 0) {
                     address = address + seperator;
                 }
-                address = address + s2 + " " + card["PostCode"];
+                address = address + field + " " + card["PostCode"];
             }
-            s2 = card["Country"] + "";
-            if (s2.Length > 0) {
+            field = card["Country"] + "";
+            if (field.Length > 0) {
                 if (address.Length > 0) {
                     address = address + seperator;
                 }
-                address = address + s2;
+                address = address + field;
             }
             return address;
         }
@@ -1618,39 +1616,39 @@ namespace SqlDatabase
                     address = address + cardrows[0]["LastName"];
                 }
             }
-            string s1;
-            string s2;
-            string s3;
-            string s4;
+            string street;
+            string city;
+            string postCode;
+            string country;
             if (addressrows.Length == 1) {
-                s1 = "" + addressrows[0]["Address"];
-                s2 = "" + addressrows[0]["City"];
-                s3 = "" + addressrows[0]["PostCode"];
-                s4 = "" + addressrows[0]["Country"];
+                street = "" + addressrows[0]["Address"];
+                city = "" + addressrows[0]["City"];
+                postCode = "" + addressrows[0]["PostCode"];
+                country = "" + addressrows[0]["Country"];
             }
             else {
-                s1 = "" + cardrows[0]["Address"];
-                s2 = "" + cardrows[0]["City"];
-                s3 = "" + cardrows[0]["PostCode"];
-                s4 = "" + cardrows[0]["Country"];
+                street = "" + cardrows[0]["Address"];
+                city = "" + cardrows[0]["City"];
+                postCode = "" + cardrows[0]["PostCode"];
+                country = "" + cardrows[0]["Country"];
             }
-            if (s1.Length > 0) {
+            if (street.Length > 0) {
                 if (address.Length > 0) {
                     address = address + seperator;
                 }
-                address = address + s1.Replace(Environment.NewLine, seperator);
+                address = address + street.Replace(Environment.NewLine, seperator);
             }
-            if (s2.Length > 0) {
+            if (city.Length > 0) {
                 if (address.Length > 0) {
                     address = address + seperator;
                 }
-                address = address + s2 + " " + s3;
+                address = address + city + " " + postCode;
             }
-            if(s4.Length > 0){
+            if(country.Length > 0){
                 if (address.Length > 0) {
                     address = address + seperator;
                 }
-                address = address + s4;
+                address = address + country;
             }
             return address;
         }
@@ -1677,10 +1675,10 @@ namespace SqlDatabase
         /// </summary>
         public int generateSaleDayID(DataRow sale) {
             DateTime sale_date = Utilities.Ddb.GetDateTimeValue(sale, "Date");
-            object new_id = this.databaseDataSet.Sales.Compute("MAX(DayID)", "(Date >= " + Utilities.Expression.DateTime(sale_date.Date) + ") AND (Date < " + Utilities.Expression.DateTime(sale_date.AddDays(1).Date) + ") AND (DayID IS NOT NULL)");
-            if (new_id == DBNull.Value) { new_id = -1; }
-            if ((int)new_id > 0) {
-                return (int)new_id + 1;
+            object max_day_id = this.databaseDataSet.Sales.Compute("MAX(DayID)", "(Date >= " + Utilities.Expression.DateTime(sale_date.Date) + ") AND (Date < " + Utilities.Expression.DateTime(sale_date.AddDays(1).Date) + ") AND (DayID IS NOT NULL)");
+            if (max_day_id == DBNull.Value) { max_day_id = -1; }
+            if ((int)max_day_id > 0) {
+                return (int)max_day_id + 1;
             }
             return 1;
         }
@@ -1718,7 +1716,7 @@ namespace SqlDatabase
         /// </summary>
         public string generateInvoiceNumber(string format, DateTime date, int saleID, int dayID) {
             string invoiceNumber;
-            string bucket;
+            string token;
             int i;
 
             // Upper-casing makes tokens case-insensitive, but also upper-cases any literal text in
@@ -1730,15 +1728,15 @@ namespace SqlDatabase
             invoiceNumber = invoiceNumber.Replace("[MM]", string.Format("{0:MM}", date));
             invoiceNumber = invoiceNumber.Replace("[D]", string.Format("{0:%d}", date));
             invoiceNumber = invoiceNumber.Replace("[DD]", string.Format("{0:dd}", date));
-            bucket = "";
+            token = "";
             for (i = 1; i < 11; i++) {
-                bucket = bucket + "N";
-                invoiceNumber = invoiceNumber.Replace("[" + bucket + "]", string.Format("{0:D" + i + "}", dayID));
+                token = token + "N";
+                invoiceNumber = invoiceNumber.Replace("[" + token + "]", string.Format("{0:D" + i + "}", dayID));
             }
-            bucket = "";
+            token = "";
             for (i = 1; i < 11; i++) {
-                bucket = bucket + "#";
-                invoiceNumber = invoiceNumber.Replace("[" + bucket + "]", string.Format("{0:D" + i + "}", saleID));
+                token = token + "#";
+                invoiceNumber = invoiceNumber.Replace("[" + token + "]", string.Format("{0:D" + i + "}", saleID));
             }
             return invoiceNumber;
         }
@@ -1796,10 +1794,10 @@ namespace SqlDatabase
             string part_numbers = "";
             DataRow[] partRows = this.databaseDataSet.AuctionParts.Select("AuctionID = " + auction["ID"]);
             for (int i = 0; i < partRows.Length; i++) {
-                DataRow[] partBuildRows = this.databaseDataSet.Stock.Select("ID = " + partRows[i]["PartID"]);
-                if (partBuildRows.Length > 0) {
+                DataRow[] stockRows = this.databaseDataSet.Stock.Select("ID = " + partRows[i]["PartID"]);
+                if (stockRows.Length > 0) {
                     if (part_numbers.Length > 0) part_numbers += ",";
-                    part_numbers += partBuildRows[0]["PartNumber"];
+                    part_numbers += stockRows[0]["PartNumber"];
                 }
             }
             return part_numbers;
