@@ -93,9 +93,9 @@ namespace SqlDatabase
         public decimal GetSalePartDiscountedPrice(System.Data.DataRow salePart)
         {
             decimal basePrice = Utilities.Ddb.GetDecimalValue(salePart, "Price");
-            decimal discountedPrice = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
+            decimal discountPercentage = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
 
-            return (decimal)((double)basePrice * (1d - ((double)discountedPrice / 100d)));
+            return (decimal)((double)basePrice * (1d - ((double)discountPercentage / 100d)));
         }
 
         /// <summary>
@@ -105,9 +105,9 @@ namespace SqlDatabase
         public decimal GetSalePartDiscountAmount(System.Data.DataRow salePart)
         {
             decimal lineTotal = Utilities.Ddb.GetDecimalValue(salePart, "Price") * Utilities.Ddb.GetIntValue(salePart, "Quantity");
-            decimal discountedPercentage = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
+            decimal discountPercentage = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
 
-            return (decimal)((double)lineTotal * ((double)discountedPercentage / 100d));
+            return (decimal)((double)lineTotal * ((double)discountPercentage / 100d));
         }
 
         /// <summary>
@@ -117,10 +117,10 @@ namespace SqlDatabase
         public decimal GetSalePartSubtotal(System.Data.DataRow salePart)
         {
             decimal basePrice = Utilities.Ddb.GetDecimalValue(salePart, "Price");
-            decimal discountedPercentage = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
+            decimal discountPercentage = Utilities.Ddb.GetDecimalValue(salePart, "Discount", 0);
             int quantity = Utilities.Ddb.GetIntValue(salePart, "Quantity");
 
-            return (decimal)((double)basePrice * quantity * (1d - ((double)discountedPercentage / 100d)));
+            return (decimal)((double)basePrice * quantity * (1d - ((double)discountPercentage / 100d)));
         }
 
         /// <summary>
@@ -306,12 +306,12 @@ namespace SqlDatabase
                         // Special price check.
                         if (specialPrice)
                         {
-                            decimal _specialPrice = Utilities.Ddb.GetDecimalValue(wRow, "SpecialPrice");
+                            decimal productSpecialPrice = Utilities.Ddb.GetDecimalValue(wRow, "SpecialPrice");
                             // A special price only ever lowers the price, and only when it is
                             // above zero. It is applied to wholesale and break prices alike.
-                            if ((price > _specialPrice) && (_specialPrice > 0))
+                            if ((price > productSpecialPrice) && (productSpecialPrice > 0))
                             {
-                                price = _specialPrice;
+                                price = productSpecialPrice;
                             }
                         }
 
@@ -386,7 +386,7 @@ namespace SqlDatabase
                     decimal retailPrice = Utilities.Ddb.GetDecimalValue(webshopProduct, "Price");
                     decimal wholesalePrice = Utilities.Ddb.GetDecimalValue(webshopProduct, "WholesalePrice");
 
-                    if ((price != retailPrice) && ((decimal)price == wholesalePrice))
+                    if ((price != retailPrice) && (price == wholesalePrice))
                     {
                         return true;
                     }
@@ -409,7 +409,7 @@ namespace SqlDatabase
                     decimal retailPrice = Utilities.Ddb.GetDecimalValue(webshopProduct, "Price");
                     decimal specialPrice = Utilities.Ddb.GetDecimalValue(webshopProduct, "SpecialPrice");
 
-                    if ((price != retailPrice) && ((decimal)price == specialPrice))
+                    if ((price != retailPrice) && (price == specialPrice))
                     {
                         return true;
                     }
@@ -427,8 +427,7 @@ namespace SqlDatabase
         /// </summary>
         public int StockCount(string pn, int stock_count_check_method, bool adj_for_sell_q)
         {
-            string _pn = pn.Replace(" ", "");
-            string[] pns = _pn.Split(',');
+            string[] pns = pn.Replace(" ", "").Split(',');
             string psSelect = "";
 
             for (int i = 0; i < pns.Length; i++)
@@ -511,8 +510,7 @@ namespace SqlDatabase
                             // Average with integer division: counts 5 and 8 give 6.
                             if (stock_count_check_method == 2)
                             {
-                                int _rc = rc / psRow.Length;
-                                return _rc;
+                                return rc / psRow.Length;
                             }
                         }
                     }
@@ -536,8 +534,7 @@ namespace SqlDatabase
         /// </summary>
         public int StockMin(string pn, int stock_count_check_method)
         {
-            string _pn = pn.Replace(" ", "");
-            string[] pns = _pn.Split(',');
+            string[] pns = pn.Replace(" ", "").Split(',');
             string psSelect = "";
 
             for (int i = 0; i < pns.Length; i++)
@@ -582,8 +579,7 @@ namespace SqlDatabase
 
                             if (stock_count_check_method == 2)
                             {
-                                int tmp = rv / psRow.Length;
-                                return tmp;
+                                return rv / psRow.Length;
                             }
                         }
                     }
@@ -609,8 +605,7 @@ namespace SqlDatabase
         public bool StockLowCheck(string pn, int stock_count_check_method)
         {
             // Remove spaces and split into individual PartNumbers.
-            string _pn = pn.Replace(" ", "");
-            string[] pns = _pn.Split(',');
+            string[] pns = pn.Replace(" ", "").Split(',');
             string psSelect = "";
 
             for (int i = 0; i < pns.Length; i++)
