@@ -614,10 +614,9 @@ namespace SqlDatabase
         {
             get
             {
-                // The explicit null default keeps this call on the string overload. When no row
-                // exists the field stays null, the table is queried again on the next get, and the
-                // caller receives "".
-                if (_TradeMeBonusPartList == null) _TradeMeBonusPartList = _getValue("TradeMeBonusPartList", (string)null);
+                // When no row exists the field stays null, the table is queried again on the next
+                // get, and the caller receives "".
+                if (_TradeMeBonusPartList == null) _TradeMeBonusPartList = _getValue("TradeMeBonusPartList", null);
                 if (_TradeMeBonusPartList != null) return _TradeMeBonusPartList;
                 else return "";
             }
@@ -633,7 +632,7 @@ namespace SqlDatabase
         {
             get
             {
-                if (_TradeMeUsername == null) _TradeMeUsername = _getValue("TradeMeUsername", (string)null);
+                if (_TradeMeUsername == null) _TradeMeUsername = _getValue("TradeMeUsername", null);
                 if (_TradeMeUsername != null) return _TradeMeUsername;
                 else return "";
             }
@@ -652,7 +651,7 @@ namespace SqlDatabase
         {
             get
             {
-                if (_TradeMePassword == null) _TradeMePassword = _getValue("TradeMePassword", (string)null);
+                if (_TradeMePassword == null) _TradeMePassword = _getValue("TradeMePassword", null);
                 if (_TradeMePassword != null) return _TradeMePassword;
                 else return "";
             }
@@ -668,7 +667,7 @@ namespace SqlDatabase
         {
             get
             {
-                if (_TradeMeMemberID == null) _TradeMeMemberID = _getValue("TradeMeMemberID", (string)null);
+                if (_TradeMeMemberID == null) _TradeMeMemberID = _getValue("TradeMeMemberID", null);
                 if (_TradeMeMemberID != null) return _TradeMeMemberID;
                 else return "";
             }
@@ -719,7 +718,7 @@ namespace SqlDatabase
             {
                 if (_WebshopBonusTotal == decimal.MinValue) _WebshopBonusTotal = _getValue("WebshopBonusTotal", decimal.MinValue);
                 if (_WebshopBonusTotal != decimal.MinValue) return _WebshopBonusTotal;
-                else return new decimal(0);
+                else return 0m;
             }
             set
             {
@@ -751,7 +750,7 @@ namespace SqlDatabase
             {
                 if (_TradeMeBalance == decimal.MinValue) _TradeMeBalance = _getValue("TradeMeBalance", decimal.MinValue);
                 if (_TradeMeBalance != decimal.MinValue) return _TradeMeBalance;
-                else return new decimal(0);
+                else return 0m;
             }
             set
             {
@@ -780,7 +779,7 @@ namespace SqlDatabase
             {
                 if (_TradeMeBalanceWarning == decimal.MinValue) _TradeMeBalanceWarning = _getValue("TradeMeBalanceWarning", decimal.MinValue);
                 if (_TradeMeBalanceWarning != decimal.MinValue) return _TradeMeBalanceWarning;
-                else return new decimal(0);
+                else return 0m;
             }
             set
             {
@@ -823,7 +822,7 @@ namespace SqlDatabase
             {
                 if (_PayNowBalance == decimal.MinValue) _PayNowBalance = _getValue("PayNowBalance", decimal.MinValue);
                 if (_PayNowBalance != decimal.MinValue) return _PayNowBalance;
-                else return new decimal(0);
+                else return 0m;
             }
             set
             {
