@@ -488,16 +488,16 @@ namespace SqlDatabase
                         // matching parts are mapped through AuctionParts to auction IDs, and those
                         // IDs are ORed in. The "-1" seed keeps each IN list valid when nothing
                         // matches.
-                        string stock_part = "-1";
+                        string id_list = "-1";
                         DataRow[] part_rows = data.databaseDataSet.Stock.Select(StockTextToExpression(ssa[aa].Replace("''", "'")));
                         for (int b = 0; b < part_rows.Length; b++)
-                            stock_part += "," + part_rows[b]["ID"];
+                            id_list += "," + part_rows[b]["ID"];
 
-                        part_rows = data.databaseDataSet.AuctionParts.Select("PartID IN (" + stock_part + ")");
+                        part_rows = data.databaseDataSet.AuctionParts.Select("PartID IN (" + id_list + ")");
 
-                        stock_part = "-1";
+                        id_list = "-1";
                         for (int b = 0; b < part_rows.Length; b++)
-                            stock_part += "," + part_rows[b]["AuctionID"];
+                            id_list += "," + part_rows[b]["AuctionID"];
 
                         if (aa > 0) exp += " AND ";
                         string part = "*" + ssa[aa].Trim() + "*";
@@ -508,7 +508,7 @@ namespace SqlDatabase
                         exp += " OR (Convert([ReservePrice], 'System.String') LIKE '*" + ssa[aa].Replace("$", "") + "*')";
                         exp += " OR (Convert([BuyNowPrice], 'System.String') LIKE '*" + ssa[aa].Replace("$", "") + "*')";
                         // Closes both the term group and the IN clause.
-                        exp += " OR (ID IN (" + stock_part + ")))";
+                        exp += " OR (ID IN (" + id_list + ")))";
                     }
                     exp += ")";
                 }
